@@ -1,0 +1,8 @@
+/// <summary>
+/// A sequence is either a dream or a real-life part.
+/// </summary>
+public enum SequenceGameplayType
+{
+    Dream,
+    Real
+}
