@@ -24,9 +24,8 @@ public class LoadingBehaviour : BaseBehaviour
 
         while (!async.isDone)
         {
-            // Unity reports progress between 0 and 0.9 until activation, so the bar rarely reaches
-            // full.
-            progress.value = async.progress;
+            // Unity reports progress between 0 and 0.9 until activation, so 0.9 fills the bar.
+            progress.value = async.progress / 0.9f;
             yield return null;
         }
     }
